@@ -1,0 +1,11 @@
+namespace Fenvotix.Cde.Client.Models
+{
+    /// <summary>
+    /// Kinds of BCF server the client can talk to.
+    /// </summary>
+    public enum BcfApiServerType
+    {
+        BimCollab,
+        Fenvotix,
+    }
+}
