@@ -24,8 +24,8 @@ namespace Fenvotix.Cde.Client.Extensions
         }
         
         /// <summary>
-        /// The projection is deferred, so each enumeration of the result maps the DTOs again, and a
-        /// null source throws only when enumerated.
+        /// The projection is deferred, so each enumeration of the result maps the DTOs again; a null
+        /// source throws ArgumentNullException at once.
         /// </summary>
         internal static IEnumerable<Models.CompanyUserInfoSummary> ToModel(this IEnumerable<Proxies.CompanyUserInfoSummaryDto> dtos)
         {
