@@ -1,9 +1,9 @@
 using System;
 using System.Net.Http;
+using Fenvotix.Cde.Client.Configuration;
 using Fenvotix.Cde.Client.Interfaces;
 using Fenvotix.Cde.Client.Models;
 using Fenvotix.Cde.Client.Proxies;
-using Newtonsoft.Json;
 
 namespace Fenvotix.Cde.Client {
     /// <summary>
@@ -64,8 +64,8 @@ namespace Fenvotix.Cde.Client {
         }
 
         /// <summary>
-        /// Delegates to the base constructor first, so the config exists before the header is
-        /// registered.
+        /// Delegates to the two-argument constructor first, so the config exists before the header
+        /// is registered.
         /// </summary>
         public CdeClient(string baseUrl, HttpClient httpClient, ICdeAuthIdentityContext authIdentityContext) : this(baseUrl, httpClient) {
             AuthorizeHttpRequests(authIdentityContext, "Authorization", true);
@@ -82,8 +82,8 @@ namespace Fenvotix.Cde.Client {
             AuthorizeHttpRequests(authIdentityContext, "Authorization", true);
             // Header names are dictionary keys, so one name can be registered once per instance; a
             // second add for the same name throws.
-            AuthorizeHttpRequests(embeddedAuthIdentityContext, "A-Embd", false);
-            AuthorizeHttpRequests(shareLinkAuthIdentityContext, "A-SLink", false);
+            AuthorizeHttpRequests(embeddedAuthIdentityContext, AuthConsts.EmbeddedAuthorizationHeader, false);
+            AuthorizeHttpRequests(shareLinkAuthIdentityContext, AuthConsts.ShareLinkAuthorizationHeader, false);
         }
 
         public AccountClient Account => accountClient;
@@ -114,10 +114,10 @@ namespace Fenvotix.Cde.Client {
         public void AddCallerClientAuthIdentityContext(ICdeAuthIdentityContext authIdentityContext, CallerClientType callerClientType) {
             switch (callerClientType) {
                 case CallerClientType.BcfClient:
-                    AuthorizeHttpRequests(authIdentityContext, "A-BcfClient", false);
+                    AuthorizeHttpRequests(authIdentityContext, AuthConsts.BcfCallerClientAuthorizationHeader, false);
                     break;
                 case CallerClientType.DocsClient:
-                    AuthorizeHttpRequests(authIdentityContext, "A-DocsClient", false);
+                    AuthorizeHttpRequests(authIdentityContext, AuthConsts.DocsCallerClientAuthorizationHeader, false);
                     break;
                 // Any value other than BcfClient or DocsClient is rejected, and no header is
                 // registered.
@@ -131,20 +131,18 @@ namespace Fenvotix.Cde.Client {
         /// refreshed token is picked up.
         /// </summary>
         private void AuthorizeHttpRequests(ICdeAuthIdentityContext authIdentityContext, string headerName, bool bearerPrefix) {
-#pragma warning disable 1998
             config.DefaultRequestHeaderProviders.Add(headerName, async () => {
                 try {
                     string accessToken = await authIdentityContext.GetValidAccessTokenAsync();
-                    string bearerToken = bearerPrefix ? "Bearer " : string.Empty;
+                    string tokenPrefix = bearerPrefix ? "Bearer " : string.Empty;
                     // An empty or null token yields null instead of a bare "Bearer " value; for
                     // example "abc" becomes "Bearer abc".
-                    return string.IsNullOrEmpty(accessToken) ? null : bearerToken + accessToken;
+                    return string.IsNullOrEmpty(accessToken) ? null : tokenPrefix + accessToken;
                 }
                 catch (Exception e) {
                     throw new UnauthorizedAccessException("User unauthorized - cannot get access token", e);
                 }
             });
-#pragma warning restore 1998
         }
     }
 }
