@@ -1,14 +1,12 @@
 using System.Collections.Generic;
 using System.Linq;
+using Fenvotix.Cde.Client.Models;
 using Fenvotix.Cde.Client.Proxies;
-using Project = Fenvotix.Cde.Client.Models.ProjectInfoSummary;
-using ProjectDto = Fenvotix.Cde.Client.Proxies.ProjectInfoSummaryDto;
 
 namespace Fenvotix.Cde.Client.Extensions
 {
     /// <summary>
-    /// Aliases make Project and ProjectDto mean the summary types in this file, not the full
-    /// project types.
+    /// Maps project summaries, not the full project types, in both directions.
     /// </summary>
     internal static class ProjectInfoSummaryExtensions
     {
@@ -16,9 +14,9 @@ namespace Fenvotix.Cde.Client.Extensions
         /// Copies every field one to one; ToDto below must list the same fields or a round trip
         /// drops data.
         /// </summary>
-        internal static Project ToModel(this ProjectDto dto)
+        internal static ProjectInfoSummary ToModel(this ProjectInfoSummaryDto dto)
         {
-            return new Project
+            return new ProjectInfoSummary
             {
                 Id = dto.Id,
                 Name = dto.Name,
@@ -44,9 +42,9 @@ namespace Fenvotix.Cde.Client.Extensions
         /// <summary>
         /// Mirror of ToModel, so model to dto to model keeps every field listed here.
         /// </summary>
-        internal static ProjectDto ToDto(this Project model)
+        internal static ProjectInfoSummaryDto ToDto(this ProjectInfoSummary model)
         {
-            return new ProjectDto
+            return new ProjectInfoSummaryDto
             {
                 Id = model.Id,
                 Name = model.Name,
@@ -73,7 +71,7 @@ namespace Fenvotix.Cde.Client.Extensions
         /// Lazy Select: the source is read again on each enumeration, so materialise it if it is
         /// walked more than once.
         /// </summary>
-        internal static IEnumerable<Project> ToModel(this IEnumerable<ProjectDto> dtos)
+        internal static IEnumerable<ProjectInfoSummary> ToModel(this IEnumerable<ProjectInfoSummaryDto> dtos)
         {
             return dtos.Select(dto => dto.ToModel());
         }
