@@ -8,7 +8,7 @@ namespace Fenvotix.Cde.Client.Extensions
     /// </summary>
     internal static class AccountExtensions
     {
-        internal static Account ToModel(this Fenvotix.Cde.Client.Proxies.AccountDto dto)
+        internal static Account ToModel(this AccountDto dto)
         {
             return new Account
             {

@@ -10,7 +10,7 @@ namespace Fenvotix.Cde.Client.Extensions
     /// </summary>
     internal static class AccountUserExtensions
     {
-        internal static AccountUser ToModel(this Fenvotix.Cde.Client.Proxies.AccountUserDto dto)
+        internal static AccountUser ToModel(this AccountUserDto dto)
         {
             return new AccountUser
             {
@@ -23,7 +23,7 @@ namespace Fenvotix.Cde.Client.Extensions
         /// <summary>
         /// Deferred: each item is mapped only when enumerated, so mapping errors appear late.
         /// </summary>
-        internal static IEnumerable<AccountUser> ToModel(this IEnumerable<Fenvotix.Cde.Client.Proxies.AccountUserDto> dtos) =>
+        internal static IEnumerable<AccountUser> ToModel(this IEnumerable<AccountUserDto> dtos) =>
             dtos.Select(dto => dto.ToModel());
 
         internal static AccountUserDto ToDto(this AccountUser model)

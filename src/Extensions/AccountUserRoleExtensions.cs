@@ -1,3 +1,4 @@
+using Fenvotix.Cde.Client.Exceptions;
 using Fenvotix.Cde.Client.Models;
 using Fenvotix.Cde.Client.Proxies;
 
@@ -9,16 +10,16 @@ namespace Fenvotix.Cde.Client.Extensions
     /// </summary>
     internal static class AccountUserRoleExtensions
     {
-        internal static AccountUserRoleType ToModel(this Fenvotix.Cde.Client.Proxies.AccountUserRoleTypeDto dto)
+        internal static AccountUserRoleType ToModel(this AccountUserRoleTypeDto dto)
         {
             switch (dto)
             {
-                case global::Fenvotix.Cde.Client.Proxies.AccountUserRoleTypeDto._0: return AccountUserRoleType.User;
-                case global::Fenvotix.Cde.Client.Proxies.AccountUserRoleTypeDto._1: return AccountUserRoleType.Administrator;
-                case global::Fenvotix.Cde.Client.Proxies.AccountUserRoleTypeDto._2: return AccountUserRoleType.Manager;
+                case AccountUserRoleTypeDto._0: return AccountUserRoleType.User;
+                case AccountUserRoleTypeDto._1: return AccountUserRoleType.Administrator;
+                case AccountUserRoleTypeDto._2: return AccountUserRoleType.Manager;
                 // Any value outside the three known members, such as an undefined integer cast,
                 // lands here.
-                default: throw new Fenvotix.Cde.Client.Exceptions.MappingException(dto.GetType());
+                default: throw new MappingException(dto.GetType());
             }
         }
 
@@ -29,10 +30,10 @@ namespace Fenvotix.Cde.Client.Extensions
         {
             switch (model)
             {
-                case AccountUserRoleType.User: return global::Fenvotix.Cde.Client.Proxies.AccountUserRoleTypeDto._0;
-                case AccountUserRoleType.Administrator: return global::Fenvotix.Cde.Client.Proxies.AccountUserRoleTypeDto._1;
-                case AccountUserRoleType.Manager: return global::Fenvotix.Cde.Client.Proxies.AccountUserRoleTypeDto._2;
-                default: throw new Fenvotix.Cde.Client.Exceptions.MappingException(model.GetType());
+                case AccountUserRoleType.User: return AccountUserRoleTypeDto._0;
+                case AccountUserRoleType.Administrator: return AccountUserRoleTypeDto._1;
+                case AccountUserRoleType.Manager: return AccountUserRoleTypeDto._2;
+                default: throw new MappingException(model.GetType());
             }
         }
     }

@@ -1,3 +1,4 @@
+using Fenvotix.Cde.Client.Exceptions;
 using Fenvotix.Cde.Client.Models;
 using Fenvotix.Cde.Client.Proxies;
 
@@ -8,15 +9,15 @@ namespace Fenvotix.Cde.Client.Extensions
     /// </summary>
     internal static class ApplicationInclusionExtensions
     {
-        internal static ApplicationInclusionType ToModel(this Fenvotix.Cde.Client.Proxies.ApplicationInclusionTypeDto dto)
+        internal static ApplicationInclusionType ToModel(this ApplicationInclusionTypeDto dto)
         {
             switch (dto)
             {
-                case global::Fenvotix.Cde.Client.Proxies.ApplicationInclusionTypeDto._0: return ApplicationInclusionType.Excluded;
-                case global::Fenvotix.Cde.Client.Proxies.ApplicationInclusionTypeDto._1: return ApplicationInclusionType.Included;
-                case global::Fenvotix.Cde.Client.Proxies.ApplicationInclusionTypeDto._2: return ApplicationInclusionType.None;
+                case ApplicationInclusionTypeDto._0: return ApplicationInclusionType.Excluded;
+                case ApplicationInclusionTypeDto._1: return ApplicationInclusionType.Included;
+                case ApplicationInclusionTypeDto._2: return ApplicationInclusionType.None;
                 // Undefined integer values fall through to here and throw instead of defaulting.
-                default: throw new Fenvotix.Cde.Client.Exceptions.MappingException(dto.GetType());
+                default: throw new MappingException(dto.GetType());
             }
         }
 
@@ -27,10 +28,10 @@ namespace Fenvotix.Cde.Client.Extensions
         {
             switch (model)
             {
-                case ApplicationInclusionType.Excluded: return global::Fenvotix.Cde.Client.Proxies.ApplicationInclusionTypeDto._0;
-                case ApplicationInclusionType.Included: return global::Fenvotix.Cde.Client.Proxies.ApplicationInclusionTypeDto._1;
-                case ApplicationInclusionType.None: return global::Fenvotix.Cde.Client.Proxies.ApplicationInclusionTypeDto._2;
-                default: throw new Fenvotix.Cde.Client.Exceptions.MappingException(model.GetType());
+                case ApplicationInclusionType.Excluded: return ApplicationInclusionTypeDto._0;
+                case ApplicationInclusionType.Included: return ApplicationInclusionTypeDto._1;
+                case ApplicationInclusionType.None: return ApplicationInclusionTypeDto._2;
+                default: throw new MappingException(model.GetType());
             }
         }
     }

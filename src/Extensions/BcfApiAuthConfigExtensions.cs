@@ -9,7 +9,7 @@ namespace Fenvotix.Cde.Client.Extensions
     /// </summary>
     internal static class BcfApiAuthConfigExtensions
     {
-        internal static BcfApiAuthConfig ToModel(this Fenvotix.Cde.Client.Proxies.BcfApiAuthConfigDto dto)
+        internal static BcfApiAuthConfig ToModel(this BcfApiAuthConfigDto dto)
         {
             return new BcfApiAuthConfig
             {
