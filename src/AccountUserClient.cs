@@ -41,8 +41,8 @@ namespace Fenvotix.Cde.Client {
         /// user.
         /// </summary>
         public async Task<AccountUser> GetIfUserIsAccountAdminAsync(Guid userId) {
-            var accountUsers = await proxy.AdminAsync(userId);
-            return accountUsers.ToModel();
+            var accountUser = await proxy.AdminAsync(userId);
+            return accountUser.ToModel();
         }
     }
 }
