@@ -17,8 +17,8 @@ namespace Fenvotix.Cde.Client {
         /// Returns a project summary rather than a full project, mapped from the creation reply.
         /// </summary>
         public async Task<ProjectInfoSummary> CreateAsync(ProjectCreationInfo projectCreationInfo) {
-            var cdeProjectDto = await proxy.ProjectAdministrationPostAsync(projectCreationInfo.ToDto());
-            return cdeProjectDto.ToModel();
+            var projectInfoSummary = await proxy.ProjectAdministrationPostAsync(projectCreationInfo.ToDto());
+            return projectInfoSummary.ToModel();
         }
 
         /// <summary>
